@@ -1,0 +1,133 @@
+global using Microsoft.VisualBasic;
+global using Microsoft.VisualBasic.CompilerServices;
+global using System;
+global using System.Collections.Generic;
+global using System.Diagnostics;
+global using System.Drawing;
+global using System.Drawing.Imaging;
+global using System.Windows.Forms;
+global using System.IO;
+global using System.Linq;
+global using static Microsoft.VisualBasic.Conversion;
+global using static Microsoft.VisualBasic.DateAndTime;
+global using static Microsoft.VisualBasic.Interaction;
+
+namespace IMGCROP
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            Button1.Enabled = false;
+            string p;
+            var d3 = new DirectoryInfo(p = TextBox2.Text);
+            if (!d3.Exists)
+            {
+                MsgBox("Directory doesnt exist!");
+                Button1.Enabled = true;
+                return;
+            }
+
+            string c;
+            var dir = new DirectoryInfo(p + @"\" + (c = "crop"));
+            if (!dir.Exists)
+            {
+                dir = new DirectoryInfo(p + @"\" + c);
+                dir.Create();
+            }
+
+            var g = Directory.GetFiles(p);
+            ProgressBar1.Visible = true;
+            ProgressBar1.Minimum = 0;
+            ProgressBar1.Value = 0;
+            ProgressBar1.Maximum = g.Count();
+            ProgressBar1.Step = 1;
+            foreach (var i in g)
+            {
+                ProgressBar1.PerformStep();
+                string fileName = "";
+                fileName = i.Substring(i.LastIndexOf(@"\") + 1);
+                string imageType;
+                imageType = i.Substring(i.LastIndexOf(".") + 1);
+                if ((imageType ?? "") == "jpg" | (imageType ?? "") == "JPG")
+                {
+                    Image image;
+                    var im = System.Drawing.Image.FromFile(i);
+                    image = im;
+                    int A = im.Height;
+                    int B = im.Width;
+                    int C = Conversions.ToInteger(TextBox1.Text);
+                    if (RadioButton1.Checked)
+                    {
+                        image = CropImage((Bitmap)im, new Point(0, C), new Point(B, A));
+                    }
+
+                    if (RadioButton2.Checked)
+                    {
+                        image = CropImage((Bitmap)im, new Point(0, 0), new Point(B, A - C));
+                    }
+
+                    if (RadioButton3.Checked)
+                    {
+                        image = CropImage((Bitmap)im, new Point(C, 0), new Point(B, A));
+                    }
+
+                    if (RadioButton4.Checked)
+                    {
+                        image = CropImage((Bitmap)im, new Point(0, 0), new Point(B - C, A));
+                    }
+
+                    var myImageCodecInfo = GetEncoderInfo(ImageFormat.Jpeg);
+                    var myEncoder = System.Drawing.Imaging.Encoder.Quality;
+                    var myEncoderParameters = new EncoderParameters(1);
+                    var myEncoderParameter = new EncoderParameter(myEncoder, 100L);
+                    myEncoderParameters.Param[0] = myEncoderParameter;
+                    image.Save(p + @"\" + c + @"\" + fileName, myImageCodecInfo, myEncoderParameters);
+                }
+            }
+
+            ProgressBar1.Visible = false;
+            Button1.Enabled = true;
+        }
+
+        private Bitmap CropImage(Bitmap OriginalImage, Point TopLeft, Point BottomRight)
+        {
+            var CroppedImage = new Bitmap(BottomRight.X - TopLeft.X, BottomRight.Y - TopLeft.Y);
+            var g = Graphics.FromImage(CroppedImage);
+            g.DrawImage(OriginalImage, new Rectangle(0, 0, CroppedImage.Width, CroppedImage.Height), TopLeft.X, TopLeft.Y, CroppedImage.Width, CroppedImage.Height, GraphicsUnit.Pixel);
+            g.Dispose();
+            return CroppedImage;
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog1.ShowDialog();
+            TextBox2.Text = FolderBrowserDialog1.SelectedPath;
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            TextBox2.Text = Environment.CurrentDirectory;
+        }
+
+        private static ImageCodecInfo GetEncoderInfo(ImageFormat format)
+        {
+            var codecs = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders();
+            for (int i = 0; i < codecs.Length; i++)
+            {
+                if (codecs[i].FormatID == format.Guid)
+                {
+                    return codecs[i];
+                }
+            }
+
+            return null!;
+        }
+    }
+}
