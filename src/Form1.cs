@@ -35,10 +35,10 @@ namespace IMGCROP
             }
 
             string c;
-            var dir = new DirectoryInfo(p + @"\" + (c = "crop"));
+            var dir = new DirectoryInfo(p + Path.DirectorySeparatorChar + (c = "crop"));
             if (!dir.Exists)
             {
-                dir = new DirectoryInfo(p + @"\" + c);
+                dir = new DirectoryInfo(p + Path.DirectorySeparatorChar + c);
                 dir.Create();
             }
 
@@ -52,7 +52,7 @@ namespace IMGCROP
             {
                 ProgressBar1.PerformStep();
                 string fileName = "";
-                fileName = i.Substring(i.LastIndexOf(@"\") + 1);
+                fileName = i.Substring(i.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 string imageType;
                 imageType = i.Substring(i.LastIndexOf(".") + 1);
                 if ((imageType ?? "") == "jpg" | (imageType ?? "") == "JPG")
@@ -88,7 +88,7 @@ namespace IMGCROP
                     var myEncoderParameters = new EncoderParameters(1);
                     var myEncoderParameter = new EncoderParameter(myEncoder, 100L);
                     myEncoderParameters.Param[0] = myEncoderParameter;
-                    image.Save(p + @"\" + c + @"\" + fileName, myImageCodecInfo, myEncoderParameters);
+                    image.Save(p + Path.DirectorySeparatorChar + c + Path.DirectorySeparatorChar + fileName, myImageCodecInfo, myEncoderParameters);
                 }
             }
 
