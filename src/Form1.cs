@@ -34,6 +34,13 @@ namespace IMGCROP
                 return;
             }
 
+            if (!int.TryParse(TextBox1.Text, out _))
+            {
+                MsgBox("Crop amount is not a number!");
+                Button1.Enabled = true;
+                return;
+            }
+
             string c;
             var dir = new DirectoryInfo(p + Path.DirectorySeparatorChar + (c = "crop"));
             if (!dir.Exists)
@@ -63,6 +70,13 @@ namespace IMGCROP
                     int A = im.Height;
                     int B = im.Width;
                     int C = Conversions.ToInteger(TextBox1.Text);
+                    if (C >= (RadioButton1.Checked | RadioButton2.Checked ? A : B))
+                    {
+                        MsgBox("Crop amount is too large for " + fileName + "!");
+                        im.Dispose();
+                        continue;
+                    }
+
                     if (RadioButton1.Checked)
                     {
                         image = CropImage((Bitmap)im, new Point(0, C), new Point(B, A));
@@ -89,6 +103,9 @@ namespace IMGCROP
                     var myEncoderParameter = new EncoderParameter(myEncoder, 100L);
                     myEncoderParameters.Param[0] = myEncoderParameter;
                     image.Save(p + Path.DirectorySeparatorChar + c + Path.DirectorySeparatorChar + fileName, myImageCodecInfo, myEncoderParameters);
+                    myEncoderParameters.Dispose();
+                    image.Dispose();
+                    im.Dispose();
                 }
             }
 
@@ -107,8 +124,10 @@ namespace IMGCROP
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog1.ShowDialog();
-            TextBox2.Text = FolderBrowserDialog1.SelectedPath;
+            if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                TextBox2.Text = FolderBrowserDialog1.SelectedPath;
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -148,14 +148,21 @@ namespace IMGCROP.Tests
             Assert.False(form.ProgressBar1.Visible);
         }
 
-        [Fact]
-        public void StartCropOnAMissingFolderSaysSoAndMakesNothing()
+        [Theory]
+        [InlineData("missing", "16")]
+        [InlineData("", "")]
+        public void StartCropOnAMissingFolderOrAnAmountThatIsNoNumberSaysSoAndMakesNothing(string sub, string amount)
         {
             Directory.CreateDirectory(folder);
+            using (var source = new Bitmap(8, 8))
+            {
+                source.Save(Path.Combine(folder, "a.jpg"), ImageFormat.Jpeg);
+            }
             Form message = null;
             var form = Run(f =>
             {
-                f.TextBox2.Text = Path.Combine(folder, "missing");
+                f.TextBox2.Text = Path.Combine(folder, sub);
+                f.TextBox1.Text = amount;
                 f.Button1.PerformClick();
             }, other =>
             {
@@ -165,7 +172,8 @@ namespace IMGCROP.Tests
 
             Assert.NotNull(message);
             Assert.True(form.Button1.Enabled);
-            Assert.Empty(Directory.GetFileSystemEntries(folder));
+            Assert.False(form.ProgressBar1.Visible);
+            Assert.Equal(new[] { "a.jpg" }, Directory.GetFileSystemEntries(folder).Select(Path.GetFileName));
         }
     }
 }
