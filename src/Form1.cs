@@ -25,9 +25,9 @@ namespace IMGCROP
         private void Button1_Click(object sender, EventArgs e)
         {
             Button1.Enabled = false;
-            string p;
-            var d3 = new DirectoryInfo(p = TextBox2.Text);
-            if (!d3.Exists)
+            string folderPath = TextBox2.Text;
+            var folder = new DirectoryInfo(folderPath);
+            if (!folder.Exists)
             {
                 MsgBox("Directory doesnt exist!");
                 Button1.Enabled = true;
@@ -41,36 +41,33 @@ namespace IMGCROP
                 return;
             }
 
-            string c;
-            var dir = new DirectoryInfo(p + Path.DirectorySeparatorChar + (c = "crop"));
+            string cropFolderName = "crop";
+            var dir = new DirectoryInfo(folderPath + Path.DirectorySeparatorChar + cropFolderName);
             if (!dir.Exists)
             {
-                dir = new DirectoryInfo(p + Path.DirectorySeparatorChar + c);
+                dir = new DirectoryInfo(folderPath + Path.DirectorySeparatorChar + cropFolderName);
                 dir.Create();
             }
 
-            var g = Directory.GetFiles(p);
+            var files = Directory.GetFiles(folderPath);
             ProgressBar1.Visible = true;
             ProgressBar1.Minimum = 0;
             ProgressBar1.Value = 0;
-            ProgressBar1.Maximum = g.Count();
+            ProgressBar1.Maximum = files.Count();
             ProgressBar1.Step = 1;
-            foreach (var i in g)
+            foreach (var file in files)
             {
                 ProgressBar1.PerformStep();
-                string fileName = "";
-                fileName = i.Substring(i.LastIndexOf(Path.DirectorySeparatorChar) + 1);
-                string imageType;
-                imageType = i.Substring(i.LastIndexOf(".") + 1);
-                if ((imageType ?? "") == "jpg" | (imageType ?? "") == "JPG")
+                string fileName = file.Substring(file.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                string imageType = file.Substring(file.LastIndexOf(".") + 1);
+                if (imageType == "jpg" || imageType == "JPG")
                 {
-                    Image image;
-                    var im = System.Drawing.Image.FromFile(i);
-                    image = im;
-                    int A = im.Height;
-                    int B = im.Width;
-                    int C = Conversions.ToInteger(TextBox1.Text);
-                    if (C >= (RadioButton1.Checked | RadioButton2.Checked ? A : B))
+                    var im = Image.FromFile(file);
+                    Image image = im;
+                    int height = im.Height;
+                    int width = im.Width;
+                    int amount = Conversions.ToInteger(TextBox1.Text);
+                    if (amount >= (RadioButton1.Checked || RadioButton2.Checked ? height : width))
                     {
                         MsgBox("Crop amount is too large for " + fileName + "!");
                         im.Dispose();
@@ -79,30 +76,30 @@ namespace IMGCROP
 
                     if (RadioButton1.Checked)
                     {
-                        image = CropImage((Bitmap)im, new Point(0, C), new Point(B, A));
+                        image = CropImage((Bitmap)im, new Point(0, amount), new Point(width, height));
                     }
 
                     if (RadioButton2.Checked)
                     {
-                        image = CropImage((Bitmap)im, new Point(0, 0), new Point(B, A - C));
+                        image = CropImage((Bitmap)im, new Point(0, 0), new Point(width, height - amount));
                     }
 
                     if (RadioButton3.Checked)
                     {
-                        image = CropImage((Bitmap)im, new Point(C, 0), new Point(B, A));
+                        image = CropImage((Bitmap)im, new Point(amount, 0), new Point(width, height));
                     }
 
                     if (RadioButton4.Checked)
                     {
-                        image = CropImage((Bitmap)im, new Point(0, 0), new Point(B - C, A));
+                        image = CropImage((Bitmap)im, new Point(0, 0), new Point(width - amount, height));
                     }
 
                     var myImageCodecInfo = GetEncoderInfo(ImageFormat.Jpeg);
-                    var myEncoder = System.Drawing.Imaging.Encoder.Quality;
+                    var myEncoder = Encoder.Quality;
                     var myEncoderParameters = new EncoderParameters(1);
                     var myEncoderParameter = new EncoderParameter(myEncoder, 100L);
                     myEncoderParameters.Param[0] = myEncoderParameter;
-                    image.Save(p + Path.DirectorySeparatorChar + c + Path.DirectorySeparatorChar + fileName, myImageCodecInfo, myEncoderParameters);
+                    image.Save(folderPath + Path.DirectorySeparatorChar + cropFolderName + Path.DirectorySeparatorChar + fileName, myImageCodecInfo, myEncoderParameters);
                     myEncoderParameters.Dispose();
                     image.Dispose();
                     im.Dispose();
@@ -137,7 +134,7 @@ namespace IMGCROP
 
         private static ImageCodecInfo GetEncoderInfo(ImageFormat format)
         {
-            var codecs = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders();
+            var codecs = ImageCodecInfo.GetImageEncoders();
             for (int i = 0; i < codecs.Length; i++)
             {
                 if (codecs[i].FormatID == format.Guid)
@@ -146,7 +143,7 @@ namespace IMGCROP
                 }
             }
 
-            return null!;
+            return null;
         }
     }
 }
