@@ -76,7 +76,7 @@ namespace IMGCROP
             //
             //Button1
             //
-            this.Button1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25f, (global::System.Drawing.FontStyle)(global::System.Drawing.FontStyle.Bold), global::System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(204));
+            this.Button1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 204);
             this.Button1.Location = new global::System.Drawing.Point(15, 152);
             this.Button1.Name = "Button1";
             this.Button1.Size = new global::System.Drawing.Size(230, 23);
